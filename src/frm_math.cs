@@ -97,7 +97,7 @@ namespace pro_math
             int h = 90;
             string cfile;
 			string exeFullPath = Path.GetDirectoryName(Application.ExecutablePath);
-			cfile = exeFullPath + @"\Resources\02.png";
+			cfile = Path.Combine(exeFullPath, "Resources", "02.png");
 			System.Drawing.Bitmap bit = new System.Drawing.Bitmap(cfile);
 			Graphics g = pb.CreateGraphics();
 			// Integer division: scale 3 gives 30x30 images, scale 10 gives 9x9.
@@ -1010,8 +1010,8 @@ namespace pro_math
 		{	
 			string rightwav,errorwav;
 			string exeFullPath = Path.GetDirectoryName(Application.ExecutablePath);
-			rightwav = exeFullPath + @"\wave\1.wav";
-			errorwav = exeFullPath + @"\wave\2.wav";			
+			rightwav = Path.Combine(exeFullPath, "wave", "1.wav");
+			errorwav = Path.Combine(exeFullPath, "wave", "2.wav");			
 			Button bt = new Button();
 			bt = sender as Button;
 			try
