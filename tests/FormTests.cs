@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using pro_math;
@@ -155,6 +157,21 @@ namespace pro_math.Tests
 			Thread.Sleep(1000);
 			Assert.Equal("1", Control<Label>("lab_right").Text);
 			Assert.Equal("1", Control<Label>("lab_total").Text);
+		}
+
+		[Fact]
+		public void Link_OpensMakersPageInBrowser()
+		{
+			string log = Path.Combine(Environment.CurrentDirectory, "iexplore.log");
+			int before = File.Exists(log) ? File.ReadAllLines(log).Length : 0;
+			LinkLabel link = Control<LinkLabel>("linkL");
+			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+			for (int i = 0; i < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length == before); i++)
+			{
+				Thread.Sleep(100);
+			}
+			Assert.Equal("http://www.kidsoft.example/toysoft.aspx", File.ReadAllLines(log).Last());
 		}
 	}
 }
