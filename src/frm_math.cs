@@ -1019,13 +1019,13 @@ namespace pro_math
 				if(Convert.ToDouble(bt.Text)==answer)
 				{
 					SoundPlayer mySound = new SoundPlayer(rightwav);
-					lab_checkresult.Text = "√答对了";
 					mySound.Play();
                     right++;
                     lab_right.Text = right.ToString();
                     // A right answer sets the next problem at once, which also adds 1 to the done
-                    // counter.
+                    // counter and clears the result label, so the message is shown after it.
                     bt_start.PerformClick();
+					lab_checkresult.Text = "√答对了";
                 }
 				else
 				{
