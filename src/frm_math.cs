@@ -84,6 +84,8 @@ namespace pro_math
 			// Windows 窗体设计器支持所必需的
 			//
 			InitializeComponent();
+			// drawpic draws into this image, so the box repaints the pictures itself.
+			pb.Image = new Bitmap(pb.Width, pb.Height);
 		}
         /// <summary>
         /// Draws picn copies of the picture image in row level (1 at y=0, 2 at y=150; any other
@@ -99,7 +101,7 @@ namespace pro_math
 			string exeFullPath = Path.GetDirectoryName(Application.ExecutablePath);
 			cfile = Path.Combine(exeFullPath, "Resources", "02.png");
 			System.Drawing.Bitmap bit = new System.Drawing.Bitmap(cfile);
-			Graphics g = pb.CreateGraphics();
+			Graphics g = Graphics.FromImage(pb.Image);
 			// Integer division: scale 3 gives 30x30 images, scale 10 gives 9x9.
 			w = Convert.ToInt32(90/scale);
 			h = Convert.ToInt32(90/scale);
@@ -126,6 +128,7 @@ namespace pro_math
             // The bitmap and graphics are made on each call, so both are released here.
             bit.Dispose();
             g.Dispose();
+            pb.Invalidate();
         }
 		/// <summary>
 		/// 清理所有正在使用的资源。
