@@ -867,8 +867,7 @@ namespace pro_math
 				lab_num2.Text="";
                 drawpic(0, 0, true);
 
-				RadioButton rb = new RadioButton();
-				rb = sender as RadioButton;
+				RadioButton rb = sender as RadioButton;
 				// The shown numbers and pictures are cleared above for both events, before the
 				// range changes.
 				if(rb.Checked)
@@ -966,8 +965,7 @@ namespace pro_math
 				lab_num2.Text="";
                 drawpic(0, 0, true);
 
-				RadioButton rb = new RadioButton();
-				rb = sender as RadioButton;
+				RadioButton rb = sender as RadioButton;
 				if(rb.Checked)
 				{
 					switch(rb.Name)
@@ -1015,8 +1013,7 @@ namespace pro_math
 			string exeFullPath = Path.GetDirectoryName(Application.ExecutablePath);
 			rightwav = Path.Combine(exeFullPath, "wave", "1.wav");
 			errorwav = Path.Combine(exeFullPath, "wave", "2.wav");			
-			Button bt = new Button();
-			bt = sender as Button;
+			Button bt = sender as Button;
 			try
 			{
 				if(Convert.ToDouble(bt.Text)==answer)
