@@ -103,8 +103,8 @@ namespace pro_math
 			System.Drawing.Bitmap bit = new System.Drawing.Bitmap(cfile);
 			Graphics g = Graphics.FromImage(pb.Image);
 			// Integer division: scale 3 gives 30x30 images, scale 10 gives 9x9.
-			w = Convert.ToInt32(90/scale);
-			h = Convert.ToInt32(90/scale);
+			w = 90/scale;
+			h = 90/scale;
 			if(cls)
 			{
 				g.Clear(Color.Plum);
@@ -122,7 +122,7 @@ namespace pro_math
             {
                 // Each image starts one width after the last; at scale 10, 99 images end at 98*9+9
                 // = 891 px, inside the 900-wide box.
-                x = Convert.ToInt32(((i - 1) * 90 / scale));
+                x = (i - 1) * 90 / scale;
                 g.DrawImage(bit, x, y, w, h);
             }
             // The bitmap and graphics are made on each call, so both are released here.
